@@ -914,7 +914,7 @@ namespace colorpu
         private void getColRegist_btn_Click(object sender, EventArgs e)
         {
             //微調整の場合等で、 画像は変わってないのにカラーは変更された場合の登録
-            if ((Pupimg_pbx.Image != null) && (_ClrP.ClrCount < 9))
+            if ((Pupimg_pbx.Image != null) && (_ClrP.ClrCount < 10))
             {
                 _ClrP_lbl[_ClrP.ClrCount].BackColor = clr1_lbl.BackColor;
                 _ClrP.ClrHex[_ClrP.ClrCount] = string.Format("{0:X2}{1:X2}{2:X2}", clr1_lbl.BackColor.R, clr1_lbl.BackColor.G, clr1_lbl.BackColor.B);
