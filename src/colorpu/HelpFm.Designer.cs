@@ -38,14 +38,15 @@ namespace colorpu
             this.Help_txt.Name = "Help_txt";
             this.Help_txt.ReadOnly = true;
             this.Help_txt.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.Help_txt.Size = new System.Drawing.Size(420, 300);
+            this.Help_txt.Size = new System.Drawing.Size(480, 340);
             this.Help_txt.TabIndex = 1;
             this.Help_txt.TabStop = false;
             this.Help_txt.Text = "【色調べの使い方】\r\n" +
                 "\r\n" +
                 "■ 色を取る\r\n" +
-                "  ・スポイト窓の釦を押したまま、調べたい所までドラッグして離すと、その色が決定色になります。\r\n" +
-                "  ・ドラッグ中は、カーソル下の色が上の現在色 (RGB, HEX, HSL, 名前) に表示されます。\r\n" +
+                "  ・スポイト窓の釦を押したまま、調べたい所までドラッグします。\r\n" +
+                "  ・釦を離すと、その所の色が決定色になります。\r\n" +
+                "  ・ドラッグ中は、カーソル下の色を上の現在色に表示します。\r\n" +
                 "  ・ホットキー (既定は Alt + C) を押すと、カーソル下の色が決定色になります。\r\n" +
                 "\r\n" +
                 "■ 決定色\r\n" +
@@ -61,7 +62,8 @@ namespace colorpu
                 "■ ページ (P1～P10)\r\n" +
                 "  ・決定色は空いているページへ順に記録されます。\r\n" +
                 "  ・P1～P10 の釦か色をクリックすると、そのページの色と画像を再表示します。\r\n" +
-                "  ・「クリップボードへ全コピー」で全ページの色をコピー、「全削除」で全ページを消去します。\r\n" +
+                "  ・「クリップボードへ全コピー」で全ページの色をコピーします。\r\n" +
+                "  ・「全削除」で全ページを消去します。\r\n" +
                 "\r\n" +
                 "■ 保存色\r\n" +
                 "  ・チェックした色を「クリップボードへコピー」でコピー、「削除」で削除します。\r\n" +
@@ -74,7 +76,7 @@ namespace colorpu
             // Close_btn
             // 
             this.Close_btn.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.Close_btn.Location = new System.Drawing.Point(180, 320);
+            this.Close_btn.Location = new System.Drawing.Point(210, 360);
             this.Close_btn.Name = "Close_btn";
             this.Close_btn.Size = new System.Drawing.Size(80, 23);
             this.Close_btn.TabIndex = 0;
@@ -87,7 +89,7 @@ namespace colorpu
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.Close_btn;
-            this.ClientSize = new System.Drawing.Size(440, 355);
+            this.ClientSize = new System.Drawing.Size(500, 395);
             this.Controls.Add(this.Close_btn);
             this.Controls.Add(this.Help_txt);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
