@@ -58,7 +58,7 @@ namespace colorpu
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "スポイト";
             this.TopMost = true;
-            this.Shown += new System.EventHandler(this.PickupFm_Shown);
+            this.Load += new System.EventHandler(this.PickupFm_Load);
             this.ResumeLayout(false);
 
         }

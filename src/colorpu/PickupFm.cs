@@ -33,7 +33,7 @@ namespace colorpu
             }
         }
 
-        private void PickupFm_Shown(object sender, EventArgs e)
+        private void PickupFm_Load(object sender, EventArgs e)
         {
             setOwnerInside(true);
         }
