@@ -21,6 +21,10 @@ namespace colorpu.Tests
         public static readonly string ConfigFile = ExeDir + "\\設定情報\\PCconfig.xml";
         public static readonly string ClrFile = ExeDir + "\\保存情報\\CPFn.xml";
 
+        public static readonly Color Red = Color.FromArgb(200, 30, 90);
+        public static readonly Color Blue = Color.FromArgb(20, 60, 220);
+        public static readonly Color Green = Color.FromArgb(40, 180, 70);
+
         public MainFm Main;
         private Thread _thread;
 

@@ -2,14 +2,13 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
+using static colorpu.Tests.App;
 
 namespace colorpu.Tests
 {
     /// <summary>HSL微調整・設定・HELP (jobs 9–11)</summary>
     public class DialogTests
     {
-        static readonly Color Red = Color.FromArgb(200, 30, 90);
-        static readonly Color Blue = Color.FromArgb(20, 60, 220);
 
         [Fact]
         public void HslFineTuning_OpensOnDecidedColour_UndoRestores_RegistSets_CancelKeeps()

@@ -4,15 +4,13 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static colorpu.Tests.App;
 
 namespace colorpu.Tests
 {
     /// <summary>決定色・Zoom・コピー・ページ・保存色 (jobs 4–8)</summary>
     public class MainWindowTests
     {
-        static readonly Color Red = Color.FromArgb(200, 30, 90);
-        static readonly Color Blue = Color.FromArgb(20, 60, 220);
-        static readonly Color Green = Color.FromArgb(40, 180, 70);
 
         static string Lines(Color c)
         {

@@ -7,13 +7,28 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static colorpu.Tests.App;
 
 namespace colorpu.Tests
 {
     public class PickTests
     {
-        static readonly Color Red = Color.FromArgb(200, 30, 90);
         static readonly Color Teal = Color.FromArgb(0x12, 0x80, 0x70);
+
+        /// <summary>スポイト釦から (x, y) までドラッグする (離す前に止める: release=false)</summary>
+        static void Drag(App app, int x, int y, bool release = true)
+        {
+            Point p = app.Ui(() => app.Pickup.PointToScreen(new Point(10, 10)));
+            App.Xdo("mousemove " + p.X + " " + p.Y);
+            App.Xdo("mousedown 1");
+            App.Xdo("mousemove " + (x - 20) + " " + (y - 20));
+            App.Xdo("mousemove " + x + " " + y);
+            if (release)
+            {
+                App.Xdo("mouseup 1");
+                Thread.Sleep(800);
+            }
+        }
 
         [Fact]
         public void Drag_FromPickupButton_ShowsLiveColourThenDecidesOnNextFreePage()
@@ -22,11 +37,7 @@ namespace colorpu.Tests
             {
                 app.Spot(Red, 50, 50);
                 app.Spot(Teal, 150, 50);
-                Point p = app.Ui(() => app.Pickup.PointToScreen(new Point(10, 10)));
-                App.Xdo("mousemove " + p.X + " " + p.Y);
-                App.Xdo("mousedown 1");
-                App.Xdo("mousemove 60 60");
-                App.Xdo("mousemove 80 80");
+                Drag(app, 80, 80, false);
                 Thread.Sleep(300);
                 Assert.Equal(Red.ToArgb(), app.Back("clrNow_lbl").ToArgb());
                 Assert.Equal("200, 30, 90", app.Text("Rgb_lbl"));
@@ -44,12 +55,7 @@ namespace colorpu.Tests
                 Assert.Equal("200,30,90\n#C81E5A\n" + app.Text("getColHsl_lbl") + "\nffc81e5a\n", App.Clipboard());
 
                 // 2 回目は次の空きページ P2 へ
-                p = app.Ui(() => app.Pickup.PointToScreen(new Point(10, 10)));
-                App.Xdo("mousemove " + p.X + " " + p.Y);
-                App.Xdo("mousedown 1");
-                App.Xdo("mousemove 180 80");
-                App.Xdo("mouseup 1");
-                Thread.Sleep(800);
+                Drag(app, 180, 80);
                 Assert.Equal(Teal.ToArgb(), app.Back("P2_lbl").ToArgb());
                 Assert.Equal(Red.ToArgb(), app.Back("P1_lbl").ToArgb());
             }
