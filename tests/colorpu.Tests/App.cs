@@ -47,9 +47,15 @@ namespace colorpu.Tests
             WaitFor(() => (app.Main = Application.OpenForms.OfType<MainFm>().FirstOrDefault()) != null && app.Main.IsHandleCreated);
             if (waitPickup)
             {
-                WaitFor(() => app.Ui(() => app.Pickup != null && app.Pickup.Visible));
+                app.WaitForPickup();
             }
             return app;
+        }
+
+        /// <summary>スポイト窓が (再び) 出るのを待つ</summary>
+        public void WaitForPickup()
+        {
+            WaitFor(() => Ui(() => Pickup != null && Pickup.Visible));
         }
 
         public static void WaitFor(Func<bool> cond, int ms = 10000)
@@ -111,22 +117,19 @@ namespace colorpu.Tests
         }
 
         /// <summary>画面上に色見本の窓を出す</summary>
-        public Form Spot(Color c, int x, int y, int w = 60, int h = 60)
+        public void Spot(Color c, int x, int y)
         {
-            Form spot = Ui(() =>
+            Ui(() =>
             {
                 Form f = new Form();
                 f.FormBorderStyle = FormBorderStyle.None;
                 f.StartPosition = FormStartPosition.Manual;
                 f.ShowInTaskbar = false;
                 f.BackColor = c;
-                f.Bounds = new Rectangle(x, y, w, h);
+                f.Bounds = new Rectangle(x, y, 60, 60);
                 f.Show();
-                f.Bounds = new Rectangle(x, y, w, h);
-                return f;
             });
             Thread.Sleep(500);
-            return spot;
         }
 
         /// <summary>カーソルを (x, y) に置いてホットキーで色を決定する (MainFm.WndProc の WM_HOTKEY)</summary>

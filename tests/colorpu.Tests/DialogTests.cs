@@ -32,7 +32,7 @@ namespace colorpu.Tests
 
                 app.Ui(() => l.Value = 80);
                 app.Click("Regist_btn", fm);
-                App.WaitFor(() => app.Ui(() => app.Pickup != null && app.Pickup.Visible));
+                app.WaitForPickup();
                 Assert.Equal(after.ToArgb(), app.Back("clr1_lbl").ToArgb());
                 Assert.Equal(after.ToArgb(), app.Back("P1_lbl").ToArgb());
                 Assert.Equal(after.R.ToString(), app.Text("getColRval_lbl"));
@@ -42,7 +42,7 @@ namespace colorpu.Tests
                 fm = app.Open<HslFineTuningFm>("HslFineTuning_btn");
                 app.Ui(() => app.Find<TrackBar>("hslH_TBar", fm).Value = 10);
                 app.Click("Cancel_btn", fm);
-                App.WaitFor(() => app.Ui(() => app.Pickup != null && app.Pickup.Visible));
+                app.WaitForPickup();
                 Assert.Equal(after.ToArgb(), app.Back("clr1_lbl").ToArgb());
             }
         }
@@ -70,7 +70,7 @@ namespace colorpu.Tests
                     app.Find<CheckBox>("Choicedo_ckbx", fm).Checked = false;
                 });
                 app.Click("Regist_btn", fm);
-                App.WaitFor(() => app.Ui(() => app.Pickup != null && app.Pickup.Visible));
+                app.WaitForPickup();
                 Assert.Equal("K", app.Text("Hotkey_lbl"));
                 Assert.True(app.Find<CheckBox>("Ctrl_ckbx").Checked);
                 Assert.False(app.Find<CheckBox>("Alt_ckbx").Checked);
@@ -89,7 +89,7 @@ namespace colorpu.Tests
                 app.Ui(() => app.Find<CheckBox>("Shift_ckbx", fm).Checked = true);
                 string saved = File.ReadAllText(App.ConfigFile);
                 app.Click("Cancel_btn", fm);
-                App.WaitFor(() => app.Ui(() => app.Pickup != null && app.Pickup.Visible));
+                app.WaitForPickup();
                 Assert.Equal(saved, File.ReadAllText(App.ConfigFile));
                 Assert.False(app.Find<CheckBox>("Shift_ckbx").Checked);
             }
