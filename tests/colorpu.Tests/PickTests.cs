@@ -115,7 +115,8 @@ namespace colorpu.Tests
             {
                 try
                 {
-                    Thread.Sleep(5000);     // 他アプリが Alt+C を握るまで
+                    App.WaitFor(() => App.Xdo("search --name ^HELP$") != "", 30000);     // 他アプリの窓が出て
+                    Thread.Sleep(1000);                                                     // Alt+C を握るまで
                     using (App app = App.Start(false))
                     {
                         Assert.StartsWith("既にホットキーが他アプリにて使用中です", MessageBoxText(app));
