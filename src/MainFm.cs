@@ -492,6 +492,7 @@ namespace colorpu
             g.CopyFromScreen(Cursor.Position.X, Cursor.Position.Y, 0, 0, new Size(1, 1));
             Color c = image1.GetPixel(0, 0);
             g.Dispose();
+            image1.Dispose();
             clrNow_lbl.BackColor =
                 System.Drawing.ColorTranslator.FromHtml(
                     string.Format("0x{0:X2}{1:X2}{2:X2}", c.R, c.G, c.B));
@@ -530,6 +531,7 @@ namespace colorpu
             Graphics g = Graphics.FromImage(image0);
             Point p = Cursor.Position; // Bitmap座標(左上)へ移す距離
             g.CopyFromScreen(p.X - Pupimg_pbx.Width / 2, p.Y - Pupimg_pbx.Height / 2, 0, 0, new Size(Pupimg_pbx.Width, Pupimg_pbx.Height));
+            g.Dispose();
 
             // pictureBoxに貼り付ける場合、Image情報さえ残ってれば、Image情報の入れ替えを行い、新たにBitmap情報は作り直さない
             // よって、最初だけ、Image情報がNULL のものにBitmap情報を入れ込み以降は、作り直しをするのと同等な動作がされればよい。
@@ -624,6 +626,7 @@ namespace colorpu
             Bitmap image1 = new Bitmap(33, 33, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
             Graphics g = Graphics.FromImage(image1);
             g.CopyFromScreen(p.X - 16, p.Y - 16, 0, 0, new Size(33, 33));
+            g.Dispose();
             
             _zoomflg = false;   //Zoom中が終わったことを示す
 
@@ -1479,6 +1482,7 @@ namespace colorpu
                 g.CopyFromScreen(Cursor.Position.X, Cursor.Position.Y, 0, 0, new Size(1, 1));
                 Color c = image1.GetPixel(0, 0);
                 g.Dispose();
+                image1.Dispose();
                 clr1_lbl.BackColor =
                     System.Drawing.ColorTranslator.FromHtml(
                         string.Format("0x{0:X2}{1:X2}{2:X2}", c.R, c.G, c.B));
