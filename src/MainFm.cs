@@ -923,7 +923,10 @@ namespace colorpu
                 _ClrP.ClrHex[_ClrP.ClrCount] = string.Format("{0:X2}{1:X2}{2:X2}", clr1_lbl.BackColor.R, clr1_lbl.BackColor.G, clr1_lbl.BackColor.B);
                 _ClrP_cbx[_ClrP.ClrCount].Enabled = true;
                 _ClrP.ClrCount++;
-                putClrp();      //保存色書込
+                if (!putClrp())      //保存色書込
+                {
+                    MessageBox.Show("保存色の書込に失敗しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }
         }
 
@@ -1332,7 +1335,10 @@ namespace colorpu
             }
             _ClrP.ClrCount = v1;
             //保存色書込
-            putClrp();
+            if (!putClrp())
+            {
+                MessageBox.Show("保存色の書込に失敗しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         /// <summary>

@@ -173,6 +173,25 @@ namespace colorpu.Tests
                 Assert.Contains("<ClrCount>8</ClrCount>", File.ReadAllText(App.ClrFile));
                 Assert.Contains("<string>143CDC</string>", File.ReadAllText(App.ClrFile));
             }
+
+            File.Delete(App.ClrFile);
+            Directory.CreateDirectory(App.ClrFile);     // 書けない保存先では、保存の失敗を知らせる
+            try
+            {
+                using (App app = App.Start())
+                {
+                    app.Decide(Red, 50);
+                    Button save = app.Find<Button>("getColRegist_btn");
+                    bool done = false;
+                    app.Main.BeginInvoke((System.Action)(() => { save.PerformClick(); done = true; }));
+                    Assert.Equal("保存色の書込に失敗しました", PickTests.MessageBoxText(app));
+                    App.WaitFor(() => done);    // メッセージの窓が閉じ切ってから終える
+                }
+            }
+            finally
+            {
+                Directory.Delete(App.ClrFile);
+            }
         }
     }
 }

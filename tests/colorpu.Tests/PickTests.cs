@@ -90,7 +90,7 @@ namespace colorpu.Tests
             }
         }
 
-        static string MessageBoxText(App app)
+        internal static string MessageBoxText(App app)
         {
             Form box = null;
             App.WaitFor(() => (box = app.Ui(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm"))) != null);
