@@ -6,7 +6,7 @@ using static colorpu.Tests.App;
 
 namespace colorpu.Tests
 {
-    /// <summary>HSL微調整・設定・HELP (jobs 9–11)</summary>
+    /// <summary>HSL微調整・設定・HELP</summary>
     public class DialogTests
     {
 

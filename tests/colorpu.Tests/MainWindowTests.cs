@@ -8,7 +8,7 @@ using static colorpu.Tests.App;
 
 namespace colorpu.Tests
 {
-    /// <summary>決定色・Zoom・コピー・ページ・保存色 (jobs 4–8)</summary>
+    /// <summary>決定色・Zoom・コピー・ページ・保存色</summary>
     public class MainWindowTests
     {
 
