@@ -184,8 +184,7 @@ namespace colorpu
                     System.Reflection.Assembly.GetExecutingAssembly().Location);
             Version_lbl.Text = string.Format("Ver:{0}", ver.ProductVersion);
             // Form左枠
-            int i1 = 345;
-            this.Width = i1;
+            this.Width = 345;
             Color c = Color.FromArgb(255, 252, 190, 153);
             Rgb_Tlbl.BackColor = c;
             Hex_Tlbl.BackColor = c;
@@ -306,8 +305,6 @@ namespace colorpu
 
             if(m.Msg == WM_HOTKEY)
             {
-                int i1 = Cursor.Position.X;
-                int i2 = Cursor.Position.Y;
                 getColor();
                 //何故かHotKeyから起動した場合、Zoomが効かないため以下の処理を追加
                 if (f2!=null)
@@ -331,9 +328,8 @@ namespace colorpu
         private void setHotkey()
         {
             int v1 = -1;
-            int v2 = -1;
+            int v2 = 0;
 
-            v2 = 0;
             // ホットキー修飾子
             if (Shift_ckbx.Checked)
             {
@@ -686,13 +682,13 @@ namespace colorpu
             // 大域 max, min の算出
             if (50> hslL) 
             {
-                max = ((float)2.55 * (hslL + hslL * (hslS / 100)));
-                min = ((float)2.55 * (hslL - hslL * (hslS / 100)));
+                max = (2.55f * (hslL + hslL * (hslS / 100)));
+                min = (2.55f * (hslL - hslL * (hslS / 100)));
             }
             else 
             {
-                max = ((float)2.55 * (hslL + (100 - hslL) * (hslS / 100)));
-                min = ((float)2.55 * (hslL - (100 - hslL) * (hslS / 100)));
+                max = (2.55f * (hslL + (100 - hslL) * (hslS / 100)));
+                min = (2.55f * (hslL - (100 - hslL) * (hslS / 100)));
             }
 
             if ( 0 <= hslH && hslH < 60 ) 
@@ -834,9 +830,7 @@ namespace colorpu
         /// <param name="e"></param>
         private void getColRGBvalClip_btn_Click(object sender, EventArgs e)
         {
-            string s0 = "";
-            s0 = string.Format("{0},{1},{2}", getColRval_lbl.Text, getColGval_lbl.Text, getColBval_lbl.Text);
-            Clipboard.SetText(s0);
+            Clipboard.SetText(string.Format("{0},{1},{2}", getColRval_lbl.Text, getColGval_lbl.Text, getColBval_lbl.Text));
         }
 
         /// <summary>
@@ -846,9 +840,7 @@ namespace colorpu
         /// <param name="e"></param>
         private void getColRGBhexClip_btn_Click(object sender, EventArgs e)
         {
-            string s0 = "";
-            s0 = string.Format("#{0}{1}{2}", getColRhex_lbl.Text, getColGhex_lbl.Text, getColBhex_lbl.Text);
-            Clipboard.SetText(s0);
+            Clipboard.SetText(string.Format("#{0}{1}{2}", getColRhex_lbl.Text, getColGhex_lbl.Text, getColBhex_lbl.Text));
         }
 
         /// <summary>
@@ -1005,9 +997,8 @@ namespace colorpu
             {
                 _Page_btn[i].BackColor = SystemColors.ControlLightLight;
             }
-            String s0 = ((Label)sender).Name;
 
-            switch (s0)
+            switch (((Label)sender).Name)
             {
                 case "P1_lbl":
                     P1_btn.Focus();

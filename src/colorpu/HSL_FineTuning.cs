@@ -35,8 +35,8 @@ namespace colorpu
         private void setInit()
         {
             hslH_lbl.Text = string.Format("色相: [{0,3}]", hslH_TBar.Value);
-            hslS_lbl.Text = string.Format("彩度: [{0:f2}]", (float)(hslS_TBar.Value / 100f));
-            hslL_lbl.Text = string.Format("明度: [{0:f2}]", (float)(hslL_TBar.Value / 100f));
+            hslS_lbl.Text = string.Format("彩度: [{0:f2}]", hslS_TBar.Value / 100f);
+            hslL_lbl.Text = string.Format("明度: [{0:f2}]", hslL_TBar.Value / 100f);
 
             int R = 0, G = 0, B = 0;
             hsl2rgb(hslH_TBar.Value, hslS_TBar.Value, hslL_TBar.Value, ref R, ref G, ref B);
@@ -47,8 +47,8 @@ namespace colorpu
         private void HSL_TBar_ValueChanged(object sender, EventArgs e)
         {
             hslH_lbl.Text = string.Format("色相: [{0,3}]", hslH_TBar.Value); 
-            hslS_lbl.Text = string.Format("彩度: [{0:f2}]", (float)(hslS_TBar.Value / 100f));
-            hslL_lbl.Text = string.Format("明度: [{0:f2}]", (float)(hslL_TBar.Value / 100f));
+            hslS_lbl.Text = string.Format("彩度: [{0:f2}]", hslS_TBar.Value / 100f);
+            hslL_lbl.Text = string.Format("明度: [{0:f2}]", hslL_TBar.Value / 100f);
 
             int R = 0, G = 0, B = 0;
             hsl2rgb(hslH_TBar.Value, hslS_TBar.Value, hslL_TBar.Value, ref R, ref G, ref B);
