@@ -41,7 +41,7 @@ namespace colorpu
             this.Rgb_Tlbl = new System.Windows.Forms.Label();
             this.Rgb_lbl = new System.Windows.Forms.Label();
             this.Hsl_lbl = new System.Windows.Forms.Label();
-            this.Hsv_Tlbl = new System.Windows.Forms.Label();
+            this.Hsl_Tlbl = new System.Windows.Forms.Label();
             this.Zin_btn = new System.Windows.Forms.Button();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.Zout_btn = new System.Windows.Forms.Button();
@@ -51,7 +51,7 @@ namespace colorpu
             this.getColnameClip_btn = new System.Windows.Forms.Button();
             this.getColName_lbl = new System.Windows.Forms.Label();
             this.getColName_Tlbl = new System.Windows.Forms.Label();
-            this.getColhsvClip_btn = new System.Windows.Forms.Button();
+            this.getColhslClip_btn = new System.Windows.Forms.Button();
             this.getColRGBhexClip_btn = new System.Windows.Forms.Button();
             this.getColRGBvalClip_btn = new System.Windows.Forms.Button();
             this.getColClip_btn = new System.Windows.Forms.Button();
@@ -295,18 +295,18 @@ namespace colorpu
             this.Hsl_lbl.TabIndex = 15;
             this.Hsl_lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // Hsv_Tlbl
+            // Hsl_Tlbl
             // 
-            this.Hsv_Tlbl.BackColor = System.Drawing.Color.PaleGreen;
-            this.Hsv_Tlbl.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Hsv_Tlbl.ForeColor = System.Drawing.Color.White;
-            this.Hsv_Tlbl.Location = new System.Drawing.Point(55, 49);
-            this.Hsv_Tlbl.Margin = new System.Windows.Forms.Padding(0);
-            this.Hsv_Tlbl.Name = "Hsv_Tlbl";
-            this.Hsv_Tlbl.Size = new System.Drawing.Size(35, 23);
-            this.Hsv_Tlbl.TabIndex = 14;
-            this.Hsv_Tlbl.Text = "HSL";
-            this.Hsv_Tlbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Hsl_Tlbl.BackColor = System.Drawing.Color.PaleGreen;
+            this.Hsl_Tlbl.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Hsl_Tlbl.ForeColor = System.Drawing.Color.White;
+            this.Hsl_Tlbl.Location = new System.Drawing.Point(55, 49);
+            this.Hsl_Tlbl.Margin = new System.Windows.Forms.Padding(0);
+            this.Hsl_Tlbl.Name = "Hsl_Tlbl";
+            this.Hsl_Tlbl.Size = new System.Drawing.Size(35, 23);
+            this.Hsl_Tlbl.TabIndex = 14;
+            this.Hsl_Tlbl.Text = "HSL";
+            this.Hsl_Tlbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // Zin_btn
             // 
@@ -359,7 +359,7 @@ namespace colorpu
             this.groupBox2.Controls.Add(this.getColnameClip_btn);
             this.groupBox2.Controls.Add(this.getColName_lbl);
             this.groupBox2.Controls.Add(this.getColName_Tlbl);
-            this.groupBox2.Controls.Add(this.getColhsvClip_btn);
+            this.groupBox2.Controls.Add(this.getColhslClip_btn);
             this.groupBox2.Controls.Add(this.getColRGBhexClip_btn);
             this.groupBox2.Controls.Add(this.getColRGBvalClip_btn);
             this.groupBox2.Controls.Add(this.getColClip_btn);
@@ -434,17 +434,17 @@ namespace colorpu
             this.getColName_Tlbl.Text = "名前";
             this.getColName_Tlbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // getColhsvClip_btn
+            // getColhslClip_btn
             // 
-            this.getColhsvClip_btn.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.getColhsvClip_btn.Location = new System.Drawing.Point(145, 169);
-            this.getColhsvClip_btn.Margin = new System.Windows.Forms.Padding(0);
-            this.getColhsvClip_btn.Name = "getColhsvClip_btn";
-            this.getColhsvClip_btn.Size = new System.Drawing.Size(45, 23);
-            this.getColhsvClip_btn.TabIndex = 64;
-            this.getColhsvClip_btn.Text = "コピー";
-            this.getColhsvClip_btn.UseVisualStyleBackColor = true;
-            this.getColhsvClip_btn.Click += new System.EventHandler(this.getColhsvClip_btn_Click);
+            this.getColhslClip_btn.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.getColhslClip_btn.Location = new System.Drawing.Point(145, 169);
+            this.getColhslClip_btn.Margin = new System.Windows.Forms.Padding(0);
+            this.getColhslClip_btn.Name = "getColhslClip_btn";
+            this.getColhslClip_btn.Size = new System.Drawing.Size(45, 23);
+            this.getColhslClip_btn.TabIndex = 64;
+            this.getColhslClip_btn.Text = "コピー";
+            this.getColhslClip_btn.UseVisualStyleBackColor = true;
+            this.getColhslClip_btn.Click += new System.EventHandler(this.getColhslClip_btn_Click);
             // 
             // getColRGBhexClip_btn
             // 
@@ -1399,7 +1399,7 @@ namespace colorpu
             this.Controls.Add(this.groupBox3);
             this.Controls.Add(this.label14);
             this.Controls.Add(this.Hsl_lbl);
-            this.Controls.Add(this.Hsv_Tlbl);
+            this.Controls.Add(this.Hsl_Tlbl);
             this.Controls.Add(this.Rgb_lbl);
             this.Controls.Add(this.Rgb_Tlbl);
             this.Controls.Add(this.Hex_lbl);
@@ -1416,8 +1416,8 @@ namespace colorpu
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "色調べ";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainFm_FormClosing);
-            this.Load += new System.EventHandler(this.Form1_Load);
-            this.Shown += new System.EventHandler(this.Form1_Shown);
+            this.Load += new System.EventHandler(this.MainFm_Load);
+            this.Shown += new System.EventHandler(this.MainFm_Shown);
             this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.MainFm_KeyUp);
             ((System.ComponentModel.ISupportInitialize)(this.Pupimg_pbx)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.Zoom_pbx)).EndInit();
@@ -1448,7 +1448,7 @@ namespace colorpu
         private System.Windows.Forms.Label Rgb_Tlbl;
         private System.Windows.Forms.Label Rgb_lbl;
         private System.Windows.Forms.Label Hsl_lbl;
-        private System.Windows.Forms.Label Hsv_Tlbl;
+        private System.Windows.Forms.Label Hsl_Tlbl;
         private System.Windows.Forms.Button Zin_btn;
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.Button Zout_btn;
@@ -1518,7 +1518,7 @@ namespace colorpu
         private System.Windows.Forms.Button P3_btn;
         private System.Windows.Forms.Button P2_btn;
         private System.Windows.Forms.Button P1_btn;
-        private System.Windows.Forms.Button getColhsvClip_btn;
+        private System.Windows.Forms.Button getColhslClip_btn;
         private System.Windows.Forms.Button getColRGBhexClip_btn;
         private System.Windows.Forms.Button getColRGBvalClip_btn;
         private System.Windows.Forms.Label getColName_lbl;

@@ -172,11 +172,11 @@ namespace colorpu
         }
 
         /// <summary>
-        /// FrmMain.Loadイベント
+        /// MainFm.Loadイベント
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void Form1_Load(object sender, EventArgs e)
+        private void MainFm_Load(object sender, EventArgs e)
         {
             // ファイルのバージョン情報取得
             System.Diagnostics.FileVersionInfo ver =
@@ -188,11 +188,11 @@ namespace colorpu
             Color c = Color.FromArgb(255, 252, 190, 153);
             Rgb_Tlbl.BackColor = c;
             Hex_Tlbl.BackColor = c;
-            Hsv_Tlbl.BackColor = c;
+            Hsl_Tlbl.BackColor = c;
             Cname_Tlbl.BackColor = c;
             getColval_Tlbl.BackColor = c;   //数値
             getColhex_Tlbl.BackColor = c;  //HEX
-            getColHsl_Tlbl.BackColor = c; //HSV
+            getColHsl_Tlbl.BackColor = c; //HSL
             getColName_Tlbl.BackColor = c; //名前
 
             //----------------------------------
@@ -266,11 +266,11 @@ namespace colorpu
         }
 
         /// <summary>
-        /// FrmMain.Showイベント
+        /// MainFm.Showイベント
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void Form1_Shown(object sender, EventArgs e)
+        private void MainFm_Shown(object sender, EventArgs e)
         {
             hotkeyID = GlobalAddAtom("GlobalHotKey" + this.GetHashCode().ToString());
 
@@ -284,7 +284,7 @@ namespace colorpu
         }
 
         /// <summary>
-        /// FrmMain.FormClosingイベント
+        /// MainFm.FormClosingイベント
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
@@ -848,7 +848,7 @@ namespace colorpu
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void getColhsvClip_btn_Click(object sender, EventArgs e)
+        private void getColhslClip_btn_Click(object sender, EventArgs e)
         {
             if ((getColHsl_lbl.Text != null) && !"".Equals(getColHsl_lbl.Text))
             {

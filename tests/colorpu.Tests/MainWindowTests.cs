@@ -86,7 +86,7 @@ namespace colorpu.Tests
                 Assert.Equal("200,30,90", App.Clipboard());
                 app.Click("getColRGBhexClip_btn");
                 Assert.Equal("#C81E5A", App.Clipboard());
-                app.Click("getColhsvClip_btn");
+                app.Click("getColhslClip_btn");
                 Assert.Equal(app.Text("getColHsl_lbl"), App.Clipboard());
                 app.Click("getColnameClip_btn");
                 Assert.Equal("ffc81e5a", App.Clipboard());
