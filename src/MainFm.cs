@@ -53,8 +53,8 @@ namespace colorpu
         //===========================================
         // 窓に張り付く補助窓
         //===========================================
-        private PickupFm f2;     //Pickup窓
-        private bool _f2on;      //Pickup窓がMainFmの中にある場合 true
+        private PickupFm _pickupFm;     //Pickup窓
+        private bool _pickupInside;     //Pickup窓がMainFmの中にある場合 true
 
         //===========================================
         // 拡大表示情報
@@ -106,12 +106,12 @@ namespace colorpu
             if (IsInside())
             {
                 label3.Text = "内部";
-                if (f2!=null)
+                if (_pickupFm!=null)
                 {
-                    if (_f2on == false)
+                    if (_pickupInside == false)
                     {
-                        _f2on = true;    //マウスの上にある場合、フォームにくっつける
-                        f2.setOwnerInside(_f2on);
+                        _pickupInside = true;    //マウスの上にある場合、フォームにくっつける
+                        _pickupFm.setOwnerInside(_pickupInside);
                     }
                 }
             }
@@ -119,12 +119,12 @@ namespace colorpu
             {
                 label3.Text = "外部";    //マウスの上にない場合、フォームからハナす
                 label2.Text = string.Format("x:[{0}] y:[{1}]", _cpx, _cpy);
-                if (f2!=null)
+                if (_pickupFm!=null)
                 {
-                    if (_f2on == true)
+                    if (_pickupInside == true)
                     {
-                        _f2on = false;   
-                        f2.setOwnerInside(_f2on);    
+                        _pickupInside = false;   
+                        _pickupFm.setOwnerInside(_pickupInside);    
                     }
                 }
             }
@@ -278,9 +278,9 @@ namespace colorpu
             
             timer1.Enabled = true;
             //フォームに張り付く
-            f2 = new PickupFm(this); 
-            f2.setConfig(_Confc);    // PickupFm._config
-            f2.Show();
+            _pickupFm = new PickupFm(this); 
+            _pickupFm.setConfig(_Confc);    // PickupFm._config
+            _pickupFm.Show();
         }
 
         /// <summary>
@@ -307,14 +307,14 @@ namespace colorpu
             {
                 getColor();
                 //何故かHotKeyから起動した場合、Zoomが効かないため以下の処理を追加
-                if (f2!=null)
+                if (_pickupFm!=null)
                 {
-                    f2.Visible = false;   //Pickup窓を隠す
+                    _pickupFm.Visible = false;   //Pickup窓を隠す
                 }
                 setImage2();
-                if (f2!=null)
+                if (_pickupFm!=null)
                 {
-                    f2.Visible = true;   //Pickup窓を戻す
+                    _pickupFm.Visible = true;   //Pickup窓を戻す
                 }
             }
         }
@@ -600,9 +600,9 @@ namespace colorpu
                 getColClip_proc();  // クリップボードコピー　処理
             }
 
-            if (f2!=null)
+            if (_pickupFm!=null)
             {
-                f2.Focus();            // pickup窓釦を常に押せる状態にしておく
+                _pickupFm.Focus();            // pickup窓釦を常に押せる状態にしておく
             }
         }
 
@@ -1420,8 +1420,8 @@ namespace colorpu
         {
             //内部処理を削除
             timer1.Enabled = false;
-            f2.Close();
-            f2 = null;
+            _pickupFm.Close();
+            _pickupFm = null;
 
             //------------------
             // FormModal
@@ -1438,9 +1438,9 @@ namespace colorpu
             //Modaｌﾌｫｰﾑが解除された場合の処理
 
             //内部情報再立ち上げ処理
-            f2 = new PickupFm(this);
-            f2.setConfig(_Confc);    // PickupFm._config
-            f2.Show();
+            _pickupFm = new PickupFm(this);
+            _pickupFm.setConfig(_Confc);    // PickupFm._config
+            _pickupFm.Show();
             timer1.Enabled = true;
         }
 
@@ -1452,8 +1452,8 @@ namespace colorpu
         private void Help_btn_Click(object sender, EventArgs e)
         {
             //内部処理を削除
-            f2.Close();
-            f2 = null;
+            _pickupFm.Close();
+            _pickupFm = null;
 
             //------------------
             // FormModal
@@ -1464,9 +1464,9 @@ namespace colorpu
             //Modaｌﾌｫｰﾑが解除された場合の処理
 
             //内部情報再立ち上げ処理
-            f2 = new PickupFm(this);
-            f2.setConfig(_Confc);    // PickupFm._config
-            f2.Show();
+            _pickupFm = new PickupFm(this);
+            _pickupFm.setConfig(_Confc);    // PickupFm._config
+            _pickupFm.Show();
         }
 
         private void Zoom_pbx_Click(object sender, EventArgs e)
@@ -1518,8 +1518,8 @@ namespace colorpu
             if (!string.Empty.Equals(getColHsl_lbl.Text))
             {
                 //内部処理を削除
-                f2.Close();
-                f2 = null;
+                _pickupFm.Close();
+                _pickupFm = null;
 
                 //------------------
                 // FormModal
@@ -1563,10 +1563,10 @@ namespace colorpu
                 }
                 
                 //内部情報再立ち上げ処理
-                f2 = new PickupFm(this);
-                f2.Owner = this;      //親Formのためpickup窓はForm左上に表示
-                f2.setConfig(_Confc);    // PickupFm._config
-                f2.Show();
+                _pickupFm = new PickupFm(this);
+                _pickupFm.Owner = this;      //親Formのためpickup窓はForm左上に表示
+                _pickupFm.setConfig(_Confc);    // PickupFm._config
+                _pickupFm.Show();
 
             }
         }
