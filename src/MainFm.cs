@@ -327,24 +327,24 @@ namespace colorpu
         /// </summary>
         private void setHotkey()
         {
-            int v1 = -1;
-            int v2 = 0;
+            int result = -1;
+            int modifiers = 0;
 
             // ホットキー修飾子
             if (Shift_ckbx.Checked)
             {
-                v2 |= MOD_SHIFT; // Shift
+                modifiers |= MOD_SHIFT; // Shift
             }
             if (Ctrl_ckbx.Checked)
             {    // Control
-                v2 |= MOD_CONTROL;
+                modifiers |= MOD_CONTROL;
             }
             if (Alt_ckbx.Checked)
             {    // Alt
-                v2 |= MOD_ALT;
+                modifiers |= MOD_ALT;
             }
 
-            if (v2 != 0)
+            if (modifiers != 0)
             {
                 UnregisterHotKey(this.Handle, hotkeyID);
                 // ホットキー修飾子の内１つ以上が指定されていること
@@ -352,34 +352,34 @@ namespace colorpu
                 switch(Hotkey_lbl.Text)  //ホットキーでHで取った場合、Hsl色情報が乱れるため、新たにKを追加した経緯
                 {
                     case "C": // Cキー
-                        v1 = RegisterHotKey(this.Handle, hotkeyID, v2, Keys.C);
+                        result = RegisterHotKey(this.Handle, hotkeyID, modifiers, Keys.C);
                         break;
 
                     case "G": // Gキー
-                        v1 = RegisterHotKey(this.Handle, hotkeyID, v2, Keys.G);
+                        result = RegisterHotKey(this.Handle, hotkeyID, modifiers, Keys.G);
                         break;
 
                     case "J": // Jキー 
-                        v1 = RegisterHotKey(this.Handle, hotkeyID, v2, Keys.J);
+                        result = RegisterHotKey(this.Handle, hotkeyID, modifiers, Keys.J);
                         break;
 
                     case "K": // Kキー 
-                        v1 = RegisterHotKey(this.Handle, hotkeyID, v2, Keys.K);
+                        result = RegisterHotKey(this.Handle, hotkeyID, modifiers, Keys.K);
                         break;
 
                     case "L": // Lキー 
-                        v1 = RegisterHotKey(this.Handle, hotkeyID, v2, Keys.L);
+                        result = RegisterHotKey(this.Handle, hotkeyID, modifiers, Keys.L);
                         break;
 
                     case "U": // Uキー 
-                        v1 = RegisterHotKey(this.Handle, hotkeyID, v2, Keys.U);
+                        result = RegisterHotKey(this.Handle, hotkeyID, modifiers, Keys.U);
                         break;
 
                     case "X": // Xキー 
-                        v1 = RegisterHotKey(this.Handle, hotkeyID, v2, Keys.X);
+                        result = RegisterHotKey(this.Handle, hotkeyID, modifiers, Keys.X);
                         break;
                 }
-                if (v1 == 0)
+                if (result == 0)
                 {
                     MessageBox.Show("既にホットキーが他アプリにて使用中です。ホットキーの設定変更をお願いします"        // メッセージボックスに表示する文字列
                     , "エラー"    // メッセージボックスのタイトル
@@ -929,7 +929,7 @@ namespace colorpu
         /// <param name="e"></param>
         private void Page_btn_Click(object sender, EventArgs e)
         {
-            int i1 = _Page_idx;
+            int prevIdx = _Page_idx;
 
             //全ボタン初期化
             for (int i = 0; i < _Page_btn.Length; i++)
@@ -979,7 +979,7 @@ namespace colorpu
             }
             else
             {
-                _Page_idx = i1;
+                _Page_idx = prevIdx;
                 _Page_btn[_Page_idx].Focus();
                 _Page_btn[_Page_idx].BackColor = SystemColors.ControlLight;
             }
@@ -1288,26 +1288,26 @@ namespace colorpu
         /// <param name="e"></param>
         private void ClrPDel_btn_Click(object sender, EventArgs e)
         {
-            bool[] bo = new bool[10];
-            Color[] co = { Color.Empty, Color.Empty, Color.Empty, Color.Empty, Color.Empty, Color.Empty, Color.Empty, Color.Empty, Color.Empty, Color.Empty };
-            int v1;
+            bool[] del = new bool[10];
+            Color[] keep = { Color.Empty, Color.Empty, Color.Empty, Color.Empty, Color.Empty, Color.Empty, Color.Empty, Color.Empty, Color.Empty, Color.Empty };
+            int keepCount;
 
             //削除チェックから保存色保持
             for (int i = 0; i < _ClrP.ClrCount; i++)
             {
                 if (_ClrP_cbx[i].Checked)
                 {
-                    bo[i] = true;
+                    del[i] = true;
                 }
             }
 
-            v1 = 0;
+            keepCount = 0;
             for (int i = 0; i < _ClrP.ClrCount; i++)
             {
-                if (!bo[i])
+                if (!del[i])
                 {
-                    co[v1] = _ClrP_lbl[i].BackColor;
-                    v1++;
+                    keep[keepCount] = _ClrP_lbl[i].BackColor;
+                    keepCount++;
                 }
             }
 
@@ -1318,13 +1318,13 @@ namespace colorpu
                 _ClrP_cbx[i].Checked = false;
                 _ClrP_cbx[i].Enabled = false;
             }
-            for (int i = 0; i < v1; i++)
+            for (int i = 0; i < keepCount; i++)
             {
-                _ClrP_lbl[i].BackColor = co[i];
-                _ClrP.ClrHex[i] = string.Format("{0:X2}{1:X2}{2:X2}", co[i].R, co[i].G, co[i].B);
+                _ClrP_lbl[i].BackColor = keep[i];
+                _ClrP.ClrHex[i] = string.Format("{0:X2}{1:X2}{2:X2}", keep[i].R, keep[i].G, keep[i].B);
                 _ClrP_cbx[i].Enabled = true;
             }
-            _ClrP.ClrCount = v1;
+            _ClrP.ClrCount = keepCount;
             //保存色書込
             if (!putClrp())
             {
