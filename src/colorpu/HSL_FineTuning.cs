@@ -89,55 +89,55 @@ namespace colorpu
 
         private void hsl2rgb(float hslH, float hslS, float hslL, ref int rgbR, ref int rgbG, ref int rgbB)
         {
-            float wX = 0;
-            float wY = 0;
+            float max = 0;
+            float min = 0;
 
             if (50 > hslL)
             {
-                wX = (2.55f * (hslL + (hslL * (hslS / 100))));
-                wY = (2.55f * (hslL - (hslL * (hslS / 100))));
+                max = (2.55f * (hslL + (hslL * (hslS / 100))));
+                min = (2.55f * (hslL - (hslL * (hslS / 100))));
             }
             else
             {
-                wX = (2.55f * (hslL + ((100 - hslL) * (hslS / 100))));
-                wY = (2.55f * (hslL - ((100 - hslL) * (hslS / 100))));
+                max = (2.55f * (hslL + ((100 - hslL) * (hslS / 100))));
+                min = (2.55f * (hslL - ((100 - hslL) * (hslS / 100))));
             }
 
             if ((0 <= hslH) && (hslH < 60))
             {
-                rgbR = (int)(wX);
-                rgbG = (int)((hslH / 60f) * (wX - wY) + wY);
-                rgbB = (int)(wY);
+                rgbR = (int)(max);
+                rgbG = (int)((hslH / 60f) * (max - min) + min);
+                rgbB = (int)(min);
             }
             else if ((60 <= hslH) && (hslH < 120))
             {
-                rgbR = (int)(((120 - hslH) / 60f) * (wX - wY) + wY);
-                rgbG = (int)(wX);
-                rgbB = (int)(wY);
+                rgbR = (int)(((120 - hslH) / 60f) * (max - min) + min);
+                rgbG = (int)(max);
+                rgbB = (int)(min);
             }
             else if ((120 <= hslH) && (hslH < 180))
             {
-                rgbR = (int)(wY);
-                rgbG = (int)(wX);
-                rgbB = (int)(((hslH - 120) / 60f) * (wX - wY) + wY);
+                rgbR = (int)(min);
+                rgbG = (int)(max);
+                rgbB = (int)(((hslH - 120) / 60f) * (max - min) + min);
             }
             else if ((180 <= hslH) && (hslH < 240))
             {
-                rgbR = (int)(wY);
-                rgbG = (int)(((240 - hslH) / 60f) * (wX - wY) + wY);
-                rgbB = (int)(wX);
+                rgbR = (int)(min);
+                rgbG = (int)(((240 - hslH) / 60f) * (max - min) + min);
+                rgbB = (int)(max);
             }
             else if ((240 <= hslH) && (hslH < 300))
             {
-                rgbR = (int)(((hslH - 240) / 60f) * (wX - wY) + wY);
-                rgbG = (int)(wY);
-                rgbB = (int)(wX);
+                rgbR = (int)(((hslH - 240) / 60f) * (max - min) + min);
+                rgbG = (int)(min);
+                rgbB = (int)(max);
             }
             else if ((300 <= hslH) && (hslH <= 360))
             {
-                rgbR = (int)(wX);
-                rgbG = (int)(wY);
-                rgbB = (int)(((360 - hslH) / 60f) * (wX - wY) + wY);
+                rgbR = (int)(max);
+                rgbG = (int)(min);
+                rgbB = (int)(((360 - hslH) / 60f) * (max - min) + min);
             }
         }
 
